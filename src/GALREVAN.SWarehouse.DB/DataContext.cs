@@ -1,5 +1,5 @@
 using Microsoft.EntityFrameworkCore;
-using SWarehouse.Entities;
+using GALREVAN.SWarehouse.Entities.OldWarehouses;
 namespace SWarehouse.DB
 {
     public class DataContext : DbContext

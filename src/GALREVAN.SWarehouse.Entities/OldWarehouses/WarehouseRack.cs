@@ -1,0 +1,5 @@
+namespace GALREVAN.SWarehouse.Entities.OldWarehouses;
+
+public class WarehouseRack : Entity
+{
+}

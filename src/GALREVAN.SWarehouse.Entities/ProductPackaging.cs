@@ -1,0 +1,8 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace GALREVAN.SWarehouse.Entities;
+
+[Table("ProductPackaging")]
+public class ProductPackaging : Entity
+{
+}

@@ -1,0 +1,5 @@
+namespace GALREVAN.SWarehouse.Entities;
+
+public class StockQuant : Entity
+{
+}
