@@ -8,6 +8,12 @@ namespace GALREVAN.SWarehouse.DB.Migrations
     public partial class AddStockPackage : Migration
     {
         /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            addEntities.CreateTables(migrationBuilder, "ProductPackaging", "StockQuant", "StockQuantPackage");
+        }
+
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(
