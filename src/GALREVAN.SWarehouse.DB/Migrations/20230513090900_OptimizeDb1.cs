@@ -1,8 +1,5 @@
-#nullable disable
-
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-
 
 #nullable disable
 
